@@ -11,7 +11,7 @@ using System.Web.UI.WebControls.WebParts;
 
 namespace ASP
 {
-    public class emr_insurancequeries_aspx : global::EMR_InsuranceQueries
+    public class emr_insurancequeries_aspx : global::EMR_InsuranceQueries, global::System.Web.SessionState.IRequiresSessionState
     {
         private static bool __initialized;
         private static object __stringResource;

@@ -1,0 +1,6 @@
+namespace Cylaza.Sysatro.CAS.Core
+{
+    public class PhyFileBLL
+    {
+    }
+}

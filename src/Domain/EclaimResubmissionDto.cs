@@ -1,0 +1,6 @@
+namespace Cylaza.Sysatro.CAS.Domain
+{
+    public class EclaimResubmissionDto
+    {
+    }
+}
