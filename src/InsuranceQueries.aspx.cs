@@ -491,6 +491,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         hdninsfile.Value = Convert.ToString(this.ViewState["items"]); ;
 
         ded = hdninsfile.Value;
+        this.ViewState["items"] = "";
         string[] strQouted = ded.Split('~');
         int i = 0;
         i = strQouted.Length;
@@ -519,7 +520,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 dr.EndEdit();
                 dt.Rows.Add(dr);
 
-                this.ViewState["items"] = strQouted[y] + "~";
+                this.ViewState["items"] = Convert.ToString(this.ViewState["items"]) + strQouted[y] + "~";
             }
         }
 
