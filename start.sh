@@ -7,7 +7,7 @@ ROOT=$PWD
 RUN=$ROOT/.run
 WEB_PORT=8089 FASTCGI_PORT=9089 FTP_PORT=2121 FTP_USER=emrftp FTP_PASSWORD=emrftp
 
-packages="mono-runtime mono-devel mono-fastcgi-server4 nginx postgresql python3-pyftpdlib"
+packages="curl mono-runtime mono-devel mono-fastcgi-server4 nginx postgresql python3-pyftpdlib"
 if ! dpkg -s $packages >/dev/null 2>&1; then
     apt-get update -q
     DEBIAN_FRONTEND=noninteractive apt-get install -y -q --no-install-recommends $packages
