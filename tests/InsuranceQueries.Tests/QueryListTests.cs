@@ -28,10 +28,7 @@ public class QueryListTests
     [Fact]
     public async Task CareDeskMenuListsEveryThreadOfTheSignedInDoctorReadOnly()
     {
-        var client = Site.NewClient();
-        await client.GetStringAsync(Site.Url + "/stubs/SignIn.ashx?CareDeskDoctor=" + doctor);
-
-        var html = await client.GetStringAsync(Site.Page + "?CallFrom=CD&Type=Menu");
+        var html = await OpenSignedIn("CareDeskDoctor", "?CallFrom=CD&Type=Menu");
 
         Assert.Contains($"data-slno='{pending}'", html);
         Assert.Contains($"data-slno='{answered}'", html);
@@ -52,12 +49,17 @@ public class QueryListTests
     [Fact]
     public async Task EmrListsTheThreadsOfTheDoctorSignedIn()
     {
-        var client = Site.NewClient();
-        await client.GetStringAsync(Site.Url + "/stubs/SignIn.ashx?DoCode=" + doctor);
-
-        var html = await client.GetStringAsync(Site.Page + "?CallFrom=EMR");
+        var html = await OpenSignedIn("DoCode", "?CallFrom=EMR");
 
         Assert.Contains($"data-slno='{pending}'", html);
         Assert.DoesNotContain(answered, html);
+    }
+
+    /// <summary>The page opened after the sign-in stand-in put the doctor into the session under that name.</summary>
+    async Task<string> OpenSignedIn(string sessionName, string query)
+    {
+        var client = Site.NewClient();
+        await client.GetStringAsync(Site.Url + "/stubs/SignIn.ashx?" + sessionName + "=" + doctor);
+        return await client.GetStringAsync(Site.Page + query);
     }
 }
