@@ -94,11 +94,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                     {
                         if (count == 0)
                         {
-                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + dr["IQC_QUERYASK"] + "";
+                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYASK"])) + "";
                         }
                         if (breakrow && count != result.Rows.Count)
                         {
-                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + dr["IQC_QUERYASK"] + "";
+                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYASK"])) + "";
                         }
 
                         resultAttached = InsuranceBLL.GetattachFile_detlByQueryask(slno);
@@ -118,7 +118,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                     {
                                         for (int d = 0; d <= attacount - 1; d++)
                                         {
-                                            Html += "<div style='padding-top:4px;text-align: justify;white-space: pre-wrap;'><a id='_a_claim' href='" + str_weburl + "/" + ptno + "/ProcedureRequest/" + attachpath[d] + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + attachpath[d] + "' style='width:20px'></a></div>";
+                                            Html += "<div style='padding-top:4px;text-align: justify;white-space: pre-wrap;'><a id='_a_claim' href='" + str_weburl + "/" + HttpUtility.HtmlEncode(ptno) + "/ProcedureRequest/" + HttpUtility.HtmlEncode(attachpath[d]) + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + HttpUtility.HtmlEncode(attachpath[d]) + "' style='width:20px'></a></div>";
                                         }
                                     }
                                 }
@@ -133,7 +133,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         {
                             bool breakrow2 = true;
                             breakrow = breakrow2;
-                            Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + dr["IQC_QUERYREPLID"] + "</textarea> </td></tr>";
+                            Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
 
 
 
@@ -154,7 +154,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                         {
                                             for (int d = 0; d <= attacount - 1; d++)
                                             {
-                                                Html += "<tr><td><a id='_a_claim' href='" + str_weburl + "/" + ptno + "/ProcedureRequest/" + attachpath[d] + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + attachpath[d] + "' style='width:20px'></a></td></tr>";
+                                                Html += "<tr><td><a id='_a_claim' href='" + str_weburl + "/" + HttpUtility.HtmlEncode(ptno) + "/ProcedureRequest/" + HttpUtility.HtmlEncode(attachpath[d]) + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + HttpUtility.HtmlEncode(attachpath[d]) + "' style='width:20px'></a></td></tr>";
                                             }
                                         }
                                     }
@@ -167,7 +167,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         if (((breakrow == false)) && (count == result.Rows.Count))
                         {
                             Html += "</div></b>";
-                            Html += "<div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + dr["IQC_QUERYREPLID"] + "</textarea> </td></tr>";
+                            Html += "<div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
                             Html += "<tr><td><div id='div_file_upload_tl' runat='server' style='width: 60%;'>File Upload &nbsp;&nbsp;&nbsp;<input type='file' name='txt_fileupload' ID='txt_fileupload' runat='server' Width='71%' onChange='readURL1(this);' Style='border-color: #C3C1C1;'/> &nbsp;&nbsp;<input type='button' ID='btn_upload' runat='server' Value='Upload' CssClass='NewButton' onclick='btn_Click()'/>&nbsp;<img src='../img/view_attachment.png' id='ImgClaim' alt='View Attachment' runat='server' title='View Claim Form' style='width: 5%; position: relative;display:none;' class='viewattach cssBlink'></div><div class='bedshift_popup_txt1' style='width: 80%; text-align: right; padding-left: 2%'><b><asp:Label ID='lbltypeNames' runat='server'></asp:Label></b></div></td></tr>";
                         }
                     }
@@ -175,11 +175,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                     {
                         if (querylength == count | querylength == 0)
                         {
-                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + dr["IQC_QUERYASK"] + "";
+                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYASK"])) + "";
                         }
                         if (breakrow1 && querylength != result.Rows.Count)
                         {
-                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + dr["IQC_QUERYASK"] + "";
+                            Html += "<tr><td> <b><div style='text-align:center;vertical-align:middle;float:left;' class='" + query_type + "'>Q</div><div style='padding-top:4px;margin-left: 25px;text-align: justify;white-space: pre-wrap;'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYASK"])) + "";
                         }
                         resultAttached = InsuranceBLL.GetattachFile_detlByQueryask(slno);
                         if (resultAttached.Rows.Count > 0)
@@ -196,7 +196,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                     {
                                         for (int d = 0; d <= attacount - 1; d++)
                                         {
-                                            Html += "<div style='padding-top:4px;text-align: justify;white-space: pre-wrap;'><a id='_a_claim' href='" + str_weburl + "/" + ptno + "/ProcedureRequest/" + attachpath[d] + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + attachpath[d] + "' style='width:20px'></a></div>";
+                                            Html += "<div style='padding-top:4px;text-align: justify;white-space: pre-wrap;'><a id='_a_claim' href='" + str_weburl + "/" + HttpUtility.HtmlEncode(ptno) + "/ProcedureRequest/" + HttpUtility.HtmlEncode(attachpath[d]) + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + HttpUtility.HtmlEncode(attachpath[d]) + "' style='width:20px'></a></div>";
                                         }
                                     }
                                 }
@@ -208,7 +208,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         {
                             bool breakrow3 = true;
                             breakrow1 = breakrow3;
-                            Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + dr["IQC_QUERYREPLID"] + "</textarea> </td></tr>";
+                            Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
 
                             resultAttached = InsuranceBLL.GetattachFile_detlByQueryreply(slno);
                             if (resultAttached.Rows.Count > 0)
@@ -227,7 +227,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                         {
                                             for (int d = 0; d <= attacount - 1; d++)
                                             {
-                                                Html += "<tr><td><a id='_a_claim' href='" + str_weburl + "/" + ptno + "/ProcedureRequest/" + attachpath[d] + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + attachpath[d] + "' style='width:20px'></a></td></tr>";
+                                                Html += "<tr><td><a id='_a_claim' href='" + str_weburl + "/" + HttpUtility.HtmlEncode(ptno) + "/ProcedureRequest/" + HttpUtility.HtmlEncode(attachpath[d]) + "' runat='server' target='_blank'><img src='../img/attach_grey.png' title='" + HttpUtility.HtmlEncode(attachpath[d]) + "' style='width:20px'></a></td></tr>";
                                             }
                                         }
                                     }
@@ -238,7 +238,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         if (((breakrow1 == false)) && (querylength == result.Rows.Count))
                         {
                             Html += "</div></b>";
-                            Html += "<div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + dr["IQC_QUERYREPLID"] + "</textarea> </td></tr>";
+                            Html += "<div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
                             Html += "<tr><td><div id='div_file_upload_tl' runat='server' style='width: 60%;'>File Upload &nbsp;&nbsp;&nbsp;<input type='file' name='txt_fileupload' ID='txt_fileupload' runat='server' Width='71%' onChange='readURL1(this);' Style='border-color: #C3C1C1;'/> &nbsp;&nbsp;<input type='button' ID='btn_upload' runat='server' Value='Upload' CssClass='NewButton' onclick='btn_Click()'/>&nbsp;<img src='../img/view_attachment.png' id='ImgClaim' alt='View Attachment' runat='server' title='View Claim Form' style='width: 3%; position: absolute;top: 403px; left: 415px; height: 25px;display:none;' class='viewattach cssBlink'></div><div class='bedshift_popup_txt1' style='width: 80%; text-align: right; padding-left: 2%'><b><asp:Label ID='lbltypeNames' runat='server'></asp:Label></b></div></td></tr>";
                         }
                     }

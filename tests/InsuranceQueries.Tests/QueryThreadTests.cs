@@ -11,13 +11,13 @@ public class QueryThreadTests
     [Fact]
     public async Task LoadQueryListShowsQuestionsRepliesDatesAndAttachments()
     {
-        Site.AddQuestion(slno, 1, ptno, doctor, "Why two scans?", "The first one was blurred");
+        Site.AddQuestion(slno, 1, ptno, doctor, "Why two scans < 48 h apart?", "The first one was blurred");
         Site.AddQuestion(slno, 2, ptno, doctor, "Is a third scan planned?", null);
         Site.Sql("INSERT INTO INSURANCE_QUERY_DOC (IQC_SLNO, IQN_SEQUENCE, IDC_DOCFOR, IDC_FILEPATH) VALUES (@p0, 1, 'Q', 'claim.pdf,scan.png')", slno);
 
         var html = await client.LoadQueryList(slno, ptno);
 
-        Assert.Contains("Why two scans?", html);
+        Assert.Contains("Why two scans &lt; 48 h apart?", html);
         Assert.Contains("Is a third scan planned?", html);
         Assert.Contains($"<textarea id='{slno}-1' data-type=I", html);
         Assert.Contains("disabled='disabled'>The first one was blurred</textarea>", html);
@@ -37,7 +37,7 @@ public class QueryThreadTests
 
         Assert.Equal("Data saved", result.GetString());
         Assert.Equal("Yes, it's on the O'Brien ward", Site.Sql("SELECT IQC_QUERYREPLID FROM INSURANCE_QUERY WHERE IQC_SLNO = @p0", slno));
-        Assert.Contains("disabled='disabled'>Yes, it's on the O'Brien ward</textarea>", await client.LoadQueryList(slno, ptno));
+        Assert.Contains("disabled='disabled'>Yes, it&#39;s on the O&#39;Brien ward</textarea>", await client.LoadQueryList(slno, ptno));
         Assert.Contains("No Data Found...", await client.GetStringAsync(Site.Page + "?CallFrom=CD&DoCode=" + doctor));
     }
 
