@@ -184,7 +184,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         resultAttached = InsuranceBLL.GetattachFile_detlByQueryask(slno);
                         if (resultAttached.Rows.Count > 0)
                         {
-                            for (lenghtSubPathCnt = querylength; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
+                            for (lenghtSubPathCnt = 0; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
                             {
                                 if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[lenghtSubPathCnt]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]))
                                 {

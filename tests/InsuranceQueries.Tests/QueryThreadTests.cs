@@ -12,8 +12,8 @@ public class QueryThreadTests
     public async Task LoadQueryListShowsQuestionsRepliesDatesAndAttachments()
     {
         Site.AddQuestion(slno, 1, ptno, doctor, "Why two scans < 48 h apart?", "The first one was blurred");
-        Site.AddQuestion(slno, 2, ptno, doctor, "Is a third scan planned?", null);
-        Site.Sql("INSERT INTO INSURANCE_QUERY_DOC (IQC_SLNO, IQN_SEQUENCE, IDC_DOCFOR, IDC_FILEPATH) VALUES (@p0, 1, 'Q', 'claim.pdf,scan.png')", slno);
+        Site.AddQuestion(slno, 2, ptno, doctor, "Is a third scan planned?", null, "E");
+        Site.Sql("INSERT INTO INSURANCE_QUERY_DOC (IQC_SLNO, IQN_SEQUENCE, IDC_DOCFOR, IDC_FILEPATH) VALUES (@p0, 2, 'Q', 'claim.pdf,scan.png')", slno);
 
         var html = await client.LoadQueryList(slno, ptno);
 
@@ -21,7 +21,7 @@ public class QueryThreadTests
         Assert.Contains("Is a third scan planned?", html);
         Assert.Contains($"<textarea id='{slno}-1' data-type=I", html);
         Assert.Contains("disabled='disabled'>The first one was blurred</textarea>", html);
-        Assert.Contains($"<textarea id='{slno}-2' data-type=I style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'></textarea>", html);
+        Assert.Contains($"<textarea id='{slno}-2' data-type=E style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'></textarea>", html);
         Assert.Matches(@"\[Asked on: [^\]]*2026[^\]]*\]", html);
         Assert.Contains($"href='{Site.Url}/ftp/PatientDocs/{ptno}/ProcedureRequest/claim.pdf'", html);
         Assert.Contains($"href='{Site.Url}/ftp/PatientDocs/{ptno}/ProcedureRequest/scan.png'", html);
