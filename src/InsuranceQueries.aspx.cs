@@ -360,6 +360,8 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 subPath = "";
             else
                 subPath = subPath + "/";
+            if ((ptno.Trim() + "/" + foldername.Trim()).Split('/', '\\').Contains(".."))
+                throw new Exception("Patient number or folder name leaves the patient documents folder");
             foldername = subPath + ptno.Trim() + "/" + foldername.Trim() + "/";
 
 
@@ -379,6 +381,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             }
 
             UploadFile(bytes, objhosdto.FtpImagePath + "/" + foldername + "/" + File_name, objhosdto.FtpUserName, objhosdto.FtpPassword, FtpImagePath, foldername, path + File_name);
+            System.IO.File.Delete(path + File_name);
 
 
         }

@@ -39,6 +39,7 @@ public class AttachmentTests
         Assert.False(result.TryGetProperty("Flag", out _));
         Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(PatientFolder, "dischargesummary.pdf")));
         Assert.Equal(bytes, await client.GetByteArrayAsync($"{Site.Url}/ftp/PatientDocs/{ptno}/ProcedureRequest/dischargesummary.pdf"));
+        Assert.False(File.Exists(Path.Combine(Site.Root, "EMR", "ReportFolder", "dischargesummary.pdf")));
     }
 
     [Fact]
