@@ -943,9 +943,10 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             string housecode1;
             housecode1 = string.Concat(strarr);
             System.Web.HttpPostedFile postedFile = System.Web.HttpContext.Current.Request.Files["txt_fileupload"];
-            if (postedFile.FileName != null)
+            if (postedFile != null && postedFile.FileName != null && ConfigurationManager.AppSettings["DocumentFileTypes"].Split(',').Contains(System.IO.Path.GetExtension(postedFile.FileName).TrimStart('.')))
             {
-                string filename1 = System.IO.Path.Combine(System.Web.HttpContext.Current.Server.MapPath("\\..\\Documents\\Temp\\") + housecode1, postedFile.FileName);
+                string filename1 = System.IO.Path.Combine(System.Web.HttpContext.Current.Server.MapPath("\\..\\Documents\\Temp\\") + housecode1, System.IO.Path.GetFileName(postedFile.FileName));
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename1));
                 postedFile.SaveAs(filename1);
             }
         }

@@ -23,6 +23,8 @@ public class QueryListTests
         Assert.Contains($"data-slno='{pending}'", html);
         Assert.DoesNotContain(answered, html);
         Assert.DoesNotContain("No Data Found...", html);
+        var log = Path.Combine(Site.Root, "Logs", "ErrorLog.txt");
+        Assert.DoesNotContain(doctor, File.Exists(log) ? File.ReadAllText(log) : "");
     }
 
     [Fact]
