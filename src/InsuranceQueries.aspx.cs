@@ -292,11 +292,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             {
                 if (i == (idslno.Length - 2))
                 {
-                    value = OutPatientBLL.SaveQueryList(idslno[i], seqdata[i], rplydata[i].Replace("'", "''").Trim(), types[i], slnoData);
+                    value = OutPatientBLL.SaveQueryList(idslno[i], seqdata[i], rplydata[i].Replace("'", "''").Trim(), types[i], slnoData) & (i == 0 | value);
                 }
                 else
                 {
-                    value = OutPatientBLL.SaveQueryList(idslno[i], seqdata[i], rplydata[i].Replace("'", "''").Trim(), types[i], "");
+                    value = OutPatientBLL.SaveQueryList(idslno[i], seqdata[i], rplydata[i].Replace("'", "''").Trim(), types[i], "") & (i == 0 | value);
                 }
 
             }
@@ -427,10 +427,13 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             }
 
             FTPRequest.ContentLength = fileContents.Length;
-            requestStream = FTPRequest.GetRequestStream();
-            requestStream.Write(fileContents, 0, fileContents.Length);
-            requestStream.Close();
+            using (requestStream = FTPRequest.GetRequestStream())
+            {
+                requestStream.Write(fileContents, 0, fileContents.Length);
+                requestStream.Close();
+            }
             response = (System.Net.FtpWebResponse)FTPRequest.GetResponse();
+            response.Close();
             return true;
 
 
