@@ -25,7 +25,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         this.Load += new EventHandler(Page_Load);
     }
 
-    [WebMethod(), ]
+    [WebMethod]
     public static string LoadQueryList(Dictionary<string, string> paramData)
     {
         string Html = default(string);
@@ -262,7 +262,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         }
 
     }
-    [WebMethod(), ]
+    [WebMethod]
     public static string SaveQueryList(Dictionary<string, string> paramData)
     {
         GenFunction GenFunction = new GenFunction();
@@ -317,7 +317,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         }
     }
 
-    [WebMethod(), ]
+    [WebMethod]
     public static Dictionary<string, string>
     UploadAttachFile(string data, string ext, string filename, string ptno, string foldername)
     {
@@ -465,7 +465,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         string ded, foldername;
         int cnt;
         string[] name = default(string[]);
-        string subPath = 1 + "";
+        string subPath = "";
         string fname = "";
 
         cnt = 0;
@@ -494,7 +494,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         foldername = subPath + name[0].Trim() + "/" + hidFolderName.Value.Trim() + "/";
 
 
-        hdninsfile.Value = Convert.ToString(this.ViewState["items"]); ;
+        hdninsfile.Value = Convert.ToString(this.ViewState["items"]);
 
         ded = hdninsfile.Value;
         this.ViewState["items"] = "";
@@ -591,7 +591,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         if ((string.Compare(Flag, "PD", false) == 0) | (string.Compare(Flag, "PRD", false) == 0))
             this.ViewState["ProCDocs"] = subPath;
         else if (string.Compare(Flag, "CF", false) == 0)
-            this.ViewState["ClaimDocs"] = subPath; ;
+            this.ViewState["ClaimDocs"] = subPath;
 
 
         try
