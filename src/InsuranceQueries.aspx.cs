@@ -112,8 +112,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                     subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
 
                                     attachpath = subPath.Split(',');
-                                    int attacount = 0;
-                                    attacount = attachpath.Length;
+                                    int attacount = attachpath.Length;
                                     if (attacount > 0)
                                     {
                                         for (int d = 0; d <= attacount - 1; d++)
@@ -131,8 +130,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                             breakrow = false;
                         else
                         {
-                            bool breakrow2 = true;
-                            breakrow = breakrow2;
+                            breakrow = true;
                             Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
 
 
@@ -148,8 +146,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                         subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
 
                                         attachpath = subPath.Split(',');
-                                        int attacount = 0;
-                                        attacount = attachpath.Length;
+                                        int attacount = attachpath.Length;
                                         if (attacount > 0)
                                         {
                                             for (int d = 0; d <= attacount - 1; d++)
@@ -190,8 +187,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                 {
                                     subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
                                     attachpath = subPath.Split(',');
-                                    int attacount = 0;
-                                    attacount = attachpath.Length;
+                                    int attacount = attachpath.Length;
                                     if (attacount > 0)
                                     {
                                         for (int d = 0; d <= attacount - 1; d++)
@@ -206,8 +202,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                             breakrow1 = false;
                         else
                         {
-                            bool breakrow3 = true;
-                            breakrow1 = breakrow3;
+                            breakrow1 = true;
                             Html += "</div></b><div style='text-align:right;width:100%;'><span class='Legend LGShadow' style='background-color: rgb(139, 215, 139);float:right;'>[Asked on: " + dr["IQD_ASKEDDATE"] + "]</span> </div></td></tr><tr><td> <textarea id='" + dr["IQC_SLNO"] + "-" + dr["IQN_SEQUENCE"] + "' data-type=" + dr["IQC_QUERYTYPE"] + " style='width: 99%; resize: none;height:21px; ' maxlength='500' onkeyup='textAreaAdjust(this)' disabled='disabled'>" + HttpUtility.HtmlEncode(Convert.ToString(dr["IQC_QUERYREPLID"])) + "</textarea> </td></tr>";
 
                             resultAttached = InsuranceBLL.GetattachFile_detlByQueryreply(slno);
@@ -221,8 +216,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                                         subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
 
                                         attachpath = subPath.Split(',');
-                                        int attacount = 0;
-                                        attacount = attachpath.Length;
+                                        int attacount = attachpath.Length;
                                         if (attacount > 0)
                                         {
                                             for (int d = 0; d <= attacount - 1; d++)
@@ -282,7 +276,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             slnoData = paramData["files"];
             for (int i = 0; i <= (idslno.Length - 2); i++)
             {
-                if (string.Compare(rplydata[i].ToString().Trim(), "", false) == 0)
+                if (string.Compare(rplydata[i].Trim(), "", false) == 0)
                 {
                     data = "Blank";
                     return data;
@@ -443,8 +437,6 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             if (new System.IO.FileInfo(filename).Exists)
                 System.IO.File.Delete(filename);
 
-            var getftpresponse = (System.Net.FtpWebResponse)ex.Response;
-
             GenFunction objfun1 = new GenFunction();
 
             objfun1.AddToLogFile("Method : " + System.Reflection.MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + HttpContext.Current.Request.RawUrl, ex);
@@ -499,8 +491,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         ded = hdninsfile.Value;
         this.ViewState["items"] = "";
         string[] strQouted = ded.Split('~');
-        int i = 0;
-        i = strQouted.Length;
+        int i = strQouted.Length;
         int y = 0;
         dt.Columns.Add("SlNo");
         dt.Columns.Add("sfpath");
@@ -568,8 +559,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         var path = Server.MapPath(".") + "\\..\\Documents\\Temp\\";
 
         string GridData = hdnpatientno.Value;
-        string[] name = default(string[]);
-        name = GridData.Split('/');
+        string[] name = GridData.Split('/');
 
         string subPath = "";
         objDb = new ClassDbFunctions();
@@ -718,7 +708,6 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             }
             catch (System.Net.WebException ex)
             {
-                var getftpresponse = (System.Net.FtpWebResponse)ex.Response;
 
 
                 GenFunction objfun1 = new GenFunction();
@@ -766,8 +755,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
                 ded = hdninsfile.Value;
                 strQouted = ded.Split('~');
-                int i = 0;
-                i = strQouted.Length;
+                int i = strQouted.Length;
                 int y = 0;
 
                 dt.Columns.Add("SlNo");
@@ -917,7 +905,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         strno = Session["CareDeskDoctor"].ToString().Trim();
                     }
                     else
-                        strno = Request["DoCode"].ToString().Trim();
+                        strno = Request["DoCode"].Trim();
 
                 }
 
@@ -936,15 +924,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 }
             }
 
-            string[] strarr = new string[6];
-            strarr[0] = DateTime.Now.Day.ToString().Trim();
-            strarr[1] = DateTime.Now.Month.ToString().Trim();
-            strarr[2] = DateTime.Now.Year.ToString().Trim();
-            strarr[3] = DateTime.Now.Hour.ToString().Trim();
-            strarr[4] = DateTime.Now.Minute.ToString().Trim();
-            strarr[5] = DateTime.Now.Second.ToString().Trim();
-            string housecode1;
-            housecode1 = string.Concat(strarr);
+            string housecode1 = DateTime.Now.Day.ToString().Trim() + DateTime.Now.Month.ToString().Trim() + DateTime.Now.Year.ToString().Trim() + DateTime.Now.Hour.ToString().Trim() + DateTime.Now.Minute.ToString().Trim() + DateTime.Now.Second.ToString().Trim();
             System.Web.HttpPostedFile postedFile = System.Web.HttpContext.Current.Request.Files["txt_fileupload"];
             if (postedFile != null && postedFile.FileName != null && ConfigurationManager.AppSettings["DocumentFileTypes"].Split(',').Contains(System.IO.Path.GetExtension(postedFile.FileName).TrimStart('.')))
             {
