@@ -36,7 +36,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         DataTable resultAttached = new DataTable();
         string subPath, query_type = null;
         string[] attachpath = null;
-        int lenghtSubPathCnt = 0;
+        int attachRow = 0;
         int count = 0;
         int querylength = 0;
         bool breakrow = false;
@@ -57,12 +57,12 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
             //Get Server Image Path
             InsuranceBLL objins = new InsuranceBLL();
-            DataTable WEbpath = objins.Getweblink();
+            DataTable webPath = objins.Getweblink();
 
-            if (Information.IsDBNull(WEbpath.Rows[0][0]))
+            if (Information.IsDBNull(webPath.Rows[0][0]))
                 throw new Exception("Field HOC_WEB_IMAGEPATH in hospital table is empty");
 
-            string str_weburl = WEbpath.Rows[0][0].ToString();
+            string str_weburl = webPath.Rows[0][0].ToString();
             // Implemented for Pt_Docs Folder
             subPath = ConfigurationManager.AppSettings["PatientFileFolder"];
             if (Information.IsNothing(subPath))
@@ -105,11 +105,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         if (resultAttached.Rows.Count > 0)
                         {
 
-                            for (lenghtSubPathCnt = 0; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
+                            for (attachRow = 0; attachRow <= resultAttached.Rows.Count - 1; attachRow++)
                             {
-                                if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[lenghtSubPathCnt]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]))
+                                if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[attachRow]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[attachRow]["IDC_FILEPATH"]))
                                 {
-                                    subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
+                                    subPath = Convert.ToString(resultAttached.Rows[attachRow]["IDC_FILEPATH"]);
 
                                     attachpath = subPath.Split(',');
                                     int attacount = attachpath.Length;
@@ -139,11 +139,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                             if (resultAttached.Rows.Count > 0)
                             {
 
-                                for (lenghtSubPathCnt = 0; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
+                                for (attachRow = 0; attachRow <= resultAttached.Rows.Count - 1; attachRow++)
                                 {
-                                    if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[lenghtSubPathCnt]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]))
+                                    if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[attachRow]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[attachRow]["IDC_FILEPATH"]))
                                     {
-                                        subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
+                                        subPath = Convert.ToString(resultAttached.Rows[attachRow]["IDC_FILEPATH"]);
 
                                         attachpath = subPath.Split(',');
                                         int attacount = attachpath.Length;
@@ -181,11 +181,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                         resultAttached = InsuranceBLL.GetattachFile_detlByQueryask(slno);
                         if (resultAttached.Rows.Count > 0)
                         {
-                            for (lenghtSubPathCnt = 0; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
+                            for (attachRow = 0; attachRow <= resultAttached.Rows.Count - 1; attachRow++)
                             {
-                                if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[lenghtSubPathCnt]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]))
+                                if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[attachRow]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[attachRow]["IDC_FILEPATH"]))
                                 {
-                                    subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
+                                    subPath = Convert.ToString(resultAttached.Rows[attachRow]["IDC_FILEPATH"]);
                                     attachpath = subPath.Split(',');
                                     int attacount = attachpath.Length;
                                     if (attacount > 0)
@@ -209,11 +209,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                             if (resultAttached.Rows.Count > 0)
                             {
 
-                                for (lenghtSubPathCnt = 0; lenghtSubPathCnt <= resultAttached.Rows.Count - 1; lenghtSubPathCnt++)
+                                for (attachRow = 0; attachRow <= resultAttached.Rows.Count - 1; attachRow++)
                                 {
-                                    if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[lenghtSubPathCnt]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]))
+                                    if ((dr["IQN_SEQUENCE"].ToString() == resultAttached.Rows[attachRow]["IQN_SEQUENCE"].ToString()) && !Information.IsDBNull(resultAttached.Rows[attachRow]["IDC_FILEPATH"]))
                                     {
-                                        subPath = Convert.ToString(resultAttached.Rows[lenghtSubPathCnt]["IDC_FILEPATH"]);
+                                        subPath = Convert.ToString(resultAttached.Rows[attachRow]["IDC_FILEPATH"]);
 
                                         attachpath = subPath.Split(',');
                                         int attacount = attachpath.Length;
@@ -454,7 +454,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         InsuranceBLL OBJINS = new InsuranceBLL();
         DataRow dr;
         DataTable dt = new DataTable();
-        string ded, foldername;
+        string fileList, foldername;
         int cnt;
         string[] name = default(string[]);
         string subPath = "";
@@ -466,12 +466,12 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         name = GridData.Split('/');
 
         //Get Server Image Path
-        DataTable WEbpath = OBJINS.Getweblink();
+        DataTable webPath = OBJINS.Getweblink();
 
-        if (Information.IsDBNull(WEbpath.Rows[0][0]))
+        if (Information.IsDBNull(webPath.Rows[0][0]))
             throw new Exception("Field HOC_WEB_IMAGEPATH in hospital table is empty");
 
-        string weburl = WEbpath.Rows[0][0].ToString();
+        string weburl = webPath.Rows[0][0].ToString();
 
         hidFolderName.Value = "ProcedureRequest";
 
@@ -488,10 +488,10 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
         hdninsfile.Value = Convert.ToString(this.ViewState["items"]);
 
-        ded = hdninsfile.Value;
+        fileList = hdninsfile.Value;
         this.ViewState["items"] = "";
-        string[] strQouted = ded.Split('~');
-        int i = strQouted.Length;
+        string[] fileNames = fileList.Split('~');
+        int i = fileNames.Length;
         int y = 0;
         dt.Columns.Add("SlNo");
         dt.Columns.Add("sfpath");
@@ -501,7 +501,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
         for (y = 0; y <= i - 2; y++)
         {
-            if (string.Compare(strQouted[y], hidattachfname.Value, false) == 0)
+            if (string.Compare(fileNames[y], hidattachfname.Value, false) == 0)
             {
                 if ((y == 0) & (y == (i - 2)))
                     this.ViewState["items"] = "";
@@ -510,14 +510,14 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             {
                 dr = dt.NewRow();
                 dr["SlNo"] = y + 1;
-                dr["sfpath"] = strQouted[y];
-                dr["sfilepath"] = weburl + "/" + foldername + "/" + strQouted[y];
+                dr["sfpath"] = fileNames[y];
+                dr["sfilepath"] = weburl + "/" + foldername + "/" + fileNames[y];
                 dr["IQC_SLNO"] = hdnSlno.Value;
                 dr["pdnslno"] = "";
                 dr.EndEdit();
                 dt.Rows.Add(dr);
 
-                this.ViewState["items"] = Convert.ToString(this.ViewState["items"]) + strQouted[y] + "~";
+                this.ViewState["items"] = Convert.ToString(this.ViewState["items"]) + fileNames[y] + "~";
             }
         }
 
@@ -647,7 +647,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
         InsuranceBLL InsuranceBll = new InsuranceBLL();
         InsuranceDto InsuranceDto = new InsuranceDto();
         objDb = new ClassDbFunctions();
-        string housecode1;
+        string timeStamp;
 
         bool Status;
         bool status = false;
@@ -674,20 +674,20 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 fname = fname + "." + spath[1];
             }
 
-            housecode1 = ((DateTime.Now.Day.ToString().Trim() + DateTime.Now.Month.ToString().Trim() + DateTime.Now.Year.ToString().Trim() + DateTime.Now.Hour.ToString().Trim() + DateTime.Now.Minute.ToString().Trim() + DateTime.Now.Second.ToString().Trim()));
+            timeStamp = ((DateTime.Now.Day.ToString().Trim() + DateTime.Now.Month.ToString().Trim() + DateTime.Now.Year.ToString().Trim() + DateTime.Now.Hour.ToString().Trim() + DateTime.Now.Minute.ToString().Trim() + DateTime.Now.Second.ToString().Trim()));
 
             FileName = fname;
 
-            DataTable WEbpath = InsuranceBll.Getweblink();
+            DataTable webPath = InsuranceBll.Getweblink();
 
             try
             {
-                string FtpFileName = sFilePath + housecode1 + fname;
+                string FtpFileName = sFilePath + timeStamp + fname;
 
-                if (Information.IsDBNull(WEbpath.Rows[0][0]))
+                if (Information.IsDBNull(webPath.Rows[0][0]))
                     throw new Exception("Field HOC_WEB_IMAGEPATH in hospital table is empty");
 
-                string weburl = WEbpath.Rows[0][0].ToString();
+                string weburl = webPath.Rows[0][0].ToString();
 
                 if ((folderName == Convert.ToString(this.ViewState["ProCDocs"])))
                 {
@@ -721,10 +721,10 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
 
 
-            if (Information.IsDBNull(WEbpath.Rows[0][0]))
+            if (Information.IsDBNull(webPath.Rows[0][0]))
                 throw new Exception("Feild HOC_WEB_IMAGEPATH in hospital table is empty");
 
-            string weburl1 = WEbpath.Rows[0][0].ToString();
+            string weburl1 = webPath.Rows[0][0].ToString();
 
 
 
@@ -739,23 +739,23 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 DataTable result1 = new DataTable();
 
 
-                string ded;
+                string fileList;
                 int cntrow = 0;
-                string[] strQouted = default(string[]);
+                string[] fileNames = default(string[]);
                 string fnamepath = "";
                 var returnData = default(DataTable);
 
                 cntrow = 0;
-                ded = "";
+                fileList = "";
                 returnData = null;
 
                 this.ViewState["items"] = Convert.ToString(this.ViewState["items"]) + fname + "~";
 
                 hdninsfile.Value = this.ViewState["items"].ToString();
 
-                ded = hdninsfile.Value;
-                strQouted = ded.Split('~');
-                int i = strQouted.Length;
+                fileList = hdninsfile.Value;
+                fileNames = fileList.Split('~');
+                int i = fileNames.Length;
                 int y = 0;
 
                 dt.Columns.Add("SlNo");
@@ -767,7 +767,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
                 for (y = 0; y <= i - 2; y++)
                 {
-                    if (string.Compare(strQouted[y], fname, false) == 0)
+                    if (string.Compare(fileNames[y], fname, false) == 0)
                     {
                         dt.Rows.Add(y + 1, fname, weburl1 + "/" + folderName + "/" + fname, hdnSlno.Value, "");
                         result1.Merge(dt);
@@ -777,8 +777,8 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                     {
                         DataRow dr = dt.NewRow();
                         dr["SlNo"] = y + 1;
-                        dr["sfpath"] = strQouted[y];
-                        dr["sfilepath"] = weburl1 + "/" + folderName + "/" + strQouted[y];
+                        dr["sfpath"] = fileNames[y];
+                        dr["sfilepath"] = weburl1 + "/" + folderName + "/" + fileNames[y];
                         dr["IQC_SLNO"] = hdnSlno.Value;
                         dr["pdnslno"] = "";
                         dr.EndEdit();
@@ -797,7 +797,7 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
 
 
 
-            this.ViewState["Pathforsent"] = sFilePath + housecode1 + fname;
+            this.ViewState["Pathforsent"] = sFilePath + timeStamp + fname;
 
 
 
@@ -924,11 +924,11 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
                 }
             }
 
-            string housecode1 = DateTime.Now.Day.ToString().Trim() + DateTime.Now.Month.ToString().Trim() + DateTime.Now.Year.ToString().Trim() + DateTime.Now.Hour.ToString().Trim() + DateTime.Now.Minute.ToString().Trim() + DateTime.Now.Second.ToString().Trim();
+            string timeStamp = DateTime.Now.Day.ToString().Trim() + DateTime.Now.Month.ToString().Trim() + DateTime.Now.Year.ToString().Trim() + DateTime.Now.Hour.ToString().Trim() + DateTime.Now.Minute.ToString().Trim() + DateTime.Now.Second.ToString().Trim();
             System.Web.HttpPostedFile postedFile = System.Web.HttpContext.Current.Request.Files["txt_fileupload"];
             if (postedFile != null && postedFile.FileName != null && ConfigurationManager.AppSettings["DocumentFileTypes"].Split(',').Contains(System.IO.Path.GetExtension(postedFile.FileName).TrimStart('.')))
             {
-                string filename1 = System.IO.Path.Combine(System.Web.HttpContext.Current.Server.MapPath("\\..\\Documents\\Temp\\") + housecode1, System.IO.Path.GetFileName(postedFile.FileName));
+                string filename1 = System.IO.Path.Combine(System.Web.HttpContext.Current.Server.MapPath("\\..\\Documents\\Temp\\") + timeStamp, System.IO.Path.GetFileName(postedFile.FileName));
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filename1));
                 postedFile.SaveAs(filename1);
             }
