@@ -424,7 +424,6 @@ public partial class EMR_InsuranceQueries : System.Web.UI.Page
             using (requestStream = FTPRequest.GetRequestStream())
             {
                 requestStream.Write(fileContents, 0, fileContents.Length);
-                requestStream.Close();
             }
             response = (System.Net.FtpWebResponse)FTPRequest.GetResponse();
             response.Close();
